@@ -3,7 +3,6 @@ using BepInEx;
 using HarmonyLib;
 using DiskCardGame;
 using System.IO;
-using System.Collections.Generic;
 namespace CustomStarter
 {
     [BepInPlugin(pluginGuid, pluginName, pluginVersion)]
@@ -42,8 +41,7 @@ namespace CustomStarter
                         if (lines.Length > 0 && !lines[0].Equals("disable"))
                         {
                             SaveManager.SaveFile.ascensionData.currentRun.playerDeck = new DeckInfo();
-                            List<string> lineList = new List<string>(lines);
-                            foreach (string line in lineList)
+                            foreach (string line in lines)
                             {
                                 addcardtodeck(line);
                             }
